@@ -74,7 +74,7 @@ namespace ConceptComTimeSurvey {
             IConnectionPoint cpCP = null;
             Guid eventsGuid = new Guid("d488ac65-e2ef-4cd6-bdb4-47653b986d98");
             m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out cpCP);
-            m_ConnectionPoint = (IConnectionPoint)cpCP;
+            m_ConnectionPoint = cpCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         #endregion

@@ -51,7 +51,7 @@ namespace WelraVan {
         }
 
         public void Finalize() {
-            System.Threading.Monitor.Enter((object)this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint != null) {
                     int count = m_aEventSinkHelpers.Count;
@@ -60,13 +60,13 @@ namespace WelraVan {
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                     }
 
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                 }
             }
             catch (System.Exception) {
             }
             finally {
-                System.Threading.Monitor.Exit((object)this);
+                System.Threading.Monitor.Exit(this);
             }
         }
     }
@@ -85,7 +85,7 @@ namespace WelraVan {
         }
 
         public void Finalize() {
-            System.Threading.Monitor.Enter((object)this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint != null) {
                     int count = m_aEventSinkHelpers.Count;
@@ -94,13 +94,13 @@ namespace WelraVan {
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                     }
 
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                 }
             }
             catch (System.Exception) {
             }
             finally {
-                System.Threading.Monitor.Exit((object)this);
+                System.Threading.Monitor.Exit(this);
             }
         }
     }

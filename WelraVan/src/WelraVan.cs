@@ -79,7 +79,7 @@ namespace WelraVan {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 
         public void add_WMCommand(__xnDialogs_WMCommandEventHandler handler) {
-            System.Threading.Monitor.Enter((object)this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) {
                     Init();
@@ -87,18 +87,18 @@ namespace WelraVan {
 
                 __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
                 int pdwCookie = 0;
-                m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+                m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
                 sinkHelper.m_dwCookie = pdwCookie;
                 sinkHelper.m_WMCommandDelegate = handler;
-                m_aEventSinkHelpers.Add((object)sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
-                System.Threading.Monitor.Exit((object)this);
+                System.Threading.Monitor.Exit(this);
             }
         }
 
         public void remove_WMCommand(__xnDialogs_WMCommandEventHandler handler) {
-            System.Threading.Monitor.Enter((object)this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_aEventSinkHelpers != null) {
                     int count = m_aEventSinkHelpers.Count;
@@ -106,11 +106,11 @@ namespace WelraVan {
                     if (0 < count) {
                         while (true) {
                             __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[num];
-                            if (sinkHelper.m_WMCommandDelegate != null && sinkHelper.m_WMCommandDelegate.Equals((object)handler)) {
+                            if (sinkHelper.m_WMCommandDelegate != null && sinkHelper.m_WMCommandDelegate.Equals(handler)) {
                                 m_aEventSinkHelpers.RemoveAt(num);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count <= 1) {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                     break;
@@ -126,12 +126,12 @@ namespace WelraVan {
                 }
             }
             finally {
-                System.Threading.Monitor.Exit((object)this);
+                System.Threading.Monitor.Exit(this);
             }
         }
 
         public void add_InitDialog(__xnDialogs_InitDialogEventHandler handler) {
-            System.Threading.Monitor.Enter((object)this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) {
                     Init();
@@ -139,18 +139,18 @@ namespace WelraVan {
 
                 __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
                 int pdwCookie = 0;
-                m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+                m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
                 sinkHelper.m_dwCookie = pdwCookie;
                 sinkHelper.m_InitDialogDelegate = handler;
-                m_aEventSinkHelpers.Add((object)sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
-                System.Threading.Monitor.Exit((object)this);
+                System.Threading.Monitor.Exit(this);
             }
         }
 
         public void remove_InitDialog(__xnDialogs_InitDialogEventHandler handler) {
-            System.Threading.Monitor.Enter((object)this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_aEventSinkHelpers != null) {
                     int count = m_aEventSinkHelpers.Count;
@@ -158,11 +158,11 @@ namespace WelraVan {
                     if (0 < count) {
                         while (true) {
                             __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[num];
-                            if (sinkHelper.m_InitDialogDelegate != null && sinkHelper.m_InitDialogDelegate.Equals((object)handler)) {
+                            if (sinkHelper.m_InitDialogDelegate != null && sinkHelper.m_InitDialogDelegate.Equals(handler)) {
                                 m_aEventSinkHelpers.RemoveAt(num);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count <= 1) {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                     break;
@@ -178,12 +178,12 @@ namespace WelraVan {
                 }
             }
             finally {
-                System.Threading.Monitor.Exit((object)this);
+                System.Threading.Monitor.Exit(this);
             }
         }
 
         public void add_FileChange(__xnDialogs_FileChangeEventHandler handler) {
-            System.Threading.Monitor.Enter((object)this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) {
                     Init();
@@ -191,18 +191,18 @@ namespace WelraVan {
 
                 __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
                 int pdwCookie = 0;
-                m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+                m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
                 sinkHelper.m_dwCookie = pdwCookie;
                 sinkHelper.m_FileChangeDelegate = handler;
-                m_aEventSinkHelpers.Add((object)sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
-                System.Threading.Monitor.Exit((object)this);
+                System.Threading.Monitor.Exit(this);
             }
         }
 
         public void remove_FileChange(__xnDialogs_FileChangeEventHandler handler) {
-            System.Threading.Monitor.Enter((object)this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_aEventSinkHelpers != null) {
                     int count = m_aEventSinkHelpers.Count;
@@ -210,11 +210,11 @@ namespace WelraVan {
                     if (0 < count) {
                         while (true) {
                             __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[num];
-                            if (sinkHelper.m_FileChangeDelegate != null && sinkHelper.m_FileChangeDelegate.Equals((object)handler)) {
+                            if (sinkHelper.m_FileChangeDelegate != null && sinkHelper.m_FileChangeDelegate.Equals(handler)) {
                                 m_aEventSinkHelpers.RemoveAt(num);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count <= 1) {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                     break;
@@ -230,12 +230,12 @@ namespace WelraVan {
                 }
             }
             finally {
-                System.Threading.Monitor.Exit((object)this);
+                System.Threading.Monitor.Exit(this);
             }
         }
 
         public void add_FolderChange(__xnDialogs_FolderChangeEventHandler handler) {
-            System.Threading.Monitor.Enter((object)this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) {
                     Init();
@@ -243,18 +243,18 @@ namespace WelraVan {
 
                 __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
                 int pdwCookie = 0;
-                m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+                m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
                 sinkHelper.m_dwCookie = pdwCookie;
                 sinkHelper.m_FolderChangeDelegate = handler;
-                m_aEventSinkHelpers.Add((object)sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
-                System.Threading.Monitor.Exit((object)this);
+                System.Threading.Monitor.Exit(this);
             }
         }
 
         public void remove_FolderChange(__xnDialogs_FolderChangeEventHandler handler) {
-            System.Threading.Monitor.Enter((object)this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_aEventSinkHelpers != null) {
                     int count = m_aEventSinkHelpers.Count;
@@ -262,11 +262,11 @@ namespace WelraVan {
                     if (0 < count) {
                         while (true) {
                             __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[num];
-                            if (sinkHelper.m_FolderChangeDelegate != null && sinkHelper.m_FolderChangeDelegate.Equals((object)handler)) {
+                            if (sinkHelper.m_FolderChangeDelegate != null && sinkHelper.m_FolderChangeDelegate.Equals(handler)) {
                                 m_aEventSinkHelpers.RemoveAt(num);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count <= 1) {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                     break;
@@ -282,12 +282,12 @@ namespace WelraVan {
                 }
             }
             finally {
-                System.Threading.Monitor.Exit((object)this);
+                System.Threading.Monitor.Exit(this);
             }
         }
 
         public void add_DialogOK(__xnDialogs_DialogOKEventHandler handler) {
-            System.Threading.Monitor.Enter((object)this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) {
                     Init();
@@ -295,18 +295,18 @@ namespace WelraVan {
 
                 __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
                 int pdwCookie = 0;
-                m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+                m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
                 sinkHelper.m_dwCookie = pdwCookie;
                 sinkHelper.m_DialogOKDelegate = handler;
-                m_aEventSinkHelpers.Add((object)sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
-                System.Threading.Monitor.Exit((object)this);
+                System.Threading.Monitor.Exit(this);
             }
         }
 
         public void remove_DialogOK(__xnDialogs_DialogOKEventHandler handler) {
-            System.Threading.Monitor.Enter((object)this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_aEventSinkHelpers != null) {
                     int count = m_aEventSinkHelpers.Count;
@@ -314,11 +314,11 @@ namespace WelraVan {
                     if (0 < count) {
                         while (true) {
                             __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[num];
-                            if (sinkHelper.m_DialogOKDelegate != null && sinkHelper.m_DialogOKDelegate.Equals((object)handler)) {
+                            if (sinkHelper.m_DialogOKDelegate != null && sinkHelper.m_DialogOKDelegate.Equals(handler)) {
                                 m_aEventSinkHelpers.RemoveAt(num);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count <= 1) {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                     break;
@@ -334,12 +334,12 @@ namespace WelraVan {
                 }
             }
             finally {
-                System.Threading.Monitor.Exit((object)this);
+                System.Threading.Monitor.Exit(this);
             }
         }
 
         public void add_TypeChange(__xnDialogs_TypeChangeEventHandler handler) {
-            System.Threading.Monitor.Enter((object)this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) {
                     Init();
@@ -347,18 +347,18 @@ namespace WelraVan {
 
                 __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
                 int pdwCookie = 0;
-                m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+                m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
                 sinkHelper.m_dwCookie = pdwCookie;
                 sinkHelper.m_TypeChangeDelegate = handler;
-                m_aEventSinkHelpers.Add((object)sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
-                System.Threading.Monitor.Exit((object)this);
+                System.Threading.Monitor.Exit(this);
             }
         }
 
         public void remove_TypeChange(__xnDialogs_TypeChangeEventHandler handler) {
-            System.Threading.Monitor.Enter((object)this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_aEventSinkHelpers != null) {
                     int count = m_aEventSinkHelpers.Count;
@@ -366,11 +366,11 @@ namespace WelraVan {
                     if (0 < count) {
                         while (true) {
                             __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[num];
-                            if (sinkHelper.m_TypeChangeDelegate != null && sinkHelper.m_TypeChangeDelegate.Equals((object)handler)) {
+                            if (sinkHelper.m_TypeChangeDelegate != null && sinkHelper.m_TypeChangeDelegate.Equals(handler)) {
                                 m_aEventSinkHelpers.RemoveAt(num);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count <= 1) {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                     break;
@@ -386,12 +386,12 @@ namespace WelraVan {
                 }
             }
             finally {
-                System.Threading.Monitor.Exit((object)this);
+                System.Threading.Monitor.Exit(this);
             }
         }
 
         public void add_DialogClose(__xnDialogs_DialogCloseEventHandler handler) {
-            System.Threading.Monitor.Enter((object)this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) {
                     Init();
@@ -399,18 +399,18 @@ namespace WelraVan {
 
                 __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
                 int pdwCookie = 0;
-                m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+                m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
                 sinkHelper.m_dwCookie = pdwCookie;
                 sinkHelper.m_DialogCloseDelegate = handler;
-                m_aEventSinkHelpers.Add((object)sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
-                System.Threading.Monitor.Exit((object)this);
+                System.Threading.Monitor.Exit(this);
             }
         }
 
         public void remove_DialogClose(__xnDialogs_DialogCloseEventHandler handler) {
-            System.Threading.Monitor.Enter((object)this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_aEventSinkHelpers != null) {
                     int count = m_aEventSinkHelpers.Count;
@@ -418,11 +418,11 @@ namespace WelraVan {
                     if (0 < count) {
                         while (true) {
                             __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[num];
-                            if (sinkHelper.m_DialogCloseDelegate != null && sinkHelper.m_DialogCloseDelegate.Equals((object)handler)) {
+                            if (sinkHelper.m_DialogCloseDelegate != null && sinkHelper.m_DialogCloseDelegate.Equals(handler)) {
                                 m_aEventSinkHelpers.RemoveAt(num);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count <= 1) {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                     break;
@@ -438,7 +438,7 @@ namespace WelraVan {
                 }
             }
             finally {
-                System.Threading.Monitor.Exit((object)this);
+                System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -446,7 +446,7 @@ namespace WelraVan {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = null;
             System.Guid g = new System.Guid("8ABD6DC4-D1DD-41E3-BF8B-DA84203D5B62");
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out ppCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)ppCP;
+            m_ConnectionPoint = ppCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -456,7 +456,7 @@ namespace WelraVan {
 
         public void Dispose() {
             Finalize();
-            System.GC.SuppressFinalize((object)this);
+            System.GC.SuppressFinalize(this);
         }
     }
 
@@ -599,7 +599,7 @@ namespace WelraVan {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 
         public void add_OnTimer(__xnTimer_OnTimerEventHandler handler) {
-            System.Threading.Monitor.Enter((object)this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) {
                     Init();
@@ -607,18 +607,18 @@ namespace WelraVan {
 
                 __xnTimer_SinkHelper sinkHelper = new __xnTimer_SinkHelper();
                 int pdwCookie = 0;
-                m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+                m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
                 sinkHelper.m_dwCookie = pdwCookie;
                 sinkHelper.m_OnTimerDelegate = handler;
-                m_aEventSinkHelpers.Add((object)sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
-                System.Threading.Monitor.Exit((object)this);
+                System.Threading.Monitor.Exit(this);
             }
         }
 
         public void remove_OnTimer(__xnTimer_OnTimerEventHandler handler) {
-            System.Threading.Monitor.Enter((object)this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_aEventSinkHelpers != null) {
                     int count = m_aEventSinkHelpers.Count;
@@ -626,11 +626,11 @@ namespace WelraVan {
                     if (0 < count) {
                         while (true) {
                             __xnTimer_SinkHelper sinkHelper = (__xnTimer_SinkHelper)m_aEventSinkHelpers[num];
-                            if (sinkHelper.m_OnTimerDelegate != null && sinkHelper.m_OnTimerDelegate.Equals((object)handler)) {
+                            if (sinkHelper.m_OnTimerDelegate != null && sinkHelper.m_OnTimerDelegate.Equals(handler)) {
                                 m_aEventSinkHelpers.RemoveAt(num);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count <= 1) {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                     break;
@@ -646,7 +646,7 @@ namespace WelraVan {
                 }
             }
             finally {
-                System.Threading.Monitor.Exit((object)this);
+                System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -654,7 +654,7 @@ namespace WelraVan {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = null;
             System.Guid g = new System.Guid("8E4A332B-BD12-4313-9E7C-0EFD057215BF");
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out ppCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)ppCP;
+            m_ConnectionPoint = ppCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -664,7 +664,7 @@ namespace WelraVan {
 
         public void Dispose() {
             Finalize();
-            System.GC.SuppressFinalize((object)this);
+            System.GC.SuppressFinalize(this);
         }
     }
 
