@@ -511,8 +511,8 @@ namespace WelraVan {
     }
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.InterfaceType(2)]
-    [System.Runtime.InteropServices.TypeLibType((short)0x1090)]
+    [System.Runtime.InteropServices.InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("8ABD6DC4-D1DD-41E3-BF8B-DA84203D5B62")]
     public interface __xnDialogs {
         [System.Runtime.InteropServices.DispId(1)]
@@ -566,8 +566,8 @@ namespace WelraVan {
     public delegate void __xnDialogs_WMCommandEventHandler([System.Runtime.InteropServices.In]int hDlg, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out]ref int wParam, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out]ref int lParam);
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)0x1090)]
-    [System.Runtime.InteropServices.InterfaceType(2)]
+    [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("8E4A332B-BD12-4313-9E7C-0EFD057215BF")]
     public interface __xnTimer {
         [System.Runtime.InteropServices.DispId(1)]

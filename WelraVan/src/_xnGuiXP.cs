@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace WelraVan
 {
 	
-	[TypeLibType(4304)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("e765f0eb-586a-4116-8849-0ff5c6c062ca")]
 	[ComImport]
 	public interface _xnGuiXP

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace WelraVan
 {
 	
-	[TypeLibType(4304)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("50162917-124a-434b-a9ac-a1c16dd95a78")]
 	[ComImport]
 	public interface _xnMD5
