@@ -84,7 +84,7 @@ namespace ConceptComTimeSurvey {
         /// <summary>
         /// Adds the 'onchangeRilRight' event handler.
         /// </summary>
-        public void add_ChangeRilRight(__cptTimeSurveyQty_ChangeRilRightEventHandler a) {
+        public void add_ChangeRilRight(__cptTimeSurveyQty_ChangeRilRightEventHandler handler) {
             Monitor.Enter(this);
             try {
 
@@ -95,7 +95,7 @@ namespace ConceptComTimeSurvey {
 				int cookie = 0;
 				m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
-				sinkHelper.m_ChangeRilRightDelegate = a;
+				sinkHelper.m_ChangeRilRightDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 				
 			
@@ -108,7 +108,7 @@ namespace ConceptComTimeSurvey {
         /// <summary>
         /// Removes the 'onchangeRilRight' event handler.
         /// </summary>
-        public void remove_ChangeRilRight(__cptTimeSurveyQty_ChangeRilRightEventHandler a) {
+        public void remove_ChangeRilRight(__cptTimeSurveyQty_ChangeRilRightEventHandler handler) {
             Monitor.Enter(this);
             try {
 				if (m_aEventSinkHelpers == null) { return; }
@@ -117,7 +117,7 @@ namespace ConceptComTimeSurvey {
 				for(int i = 0; i < numListeners; i++)
 				{
 					__cptTimeSurveyQty_SinkHelper testSink = (__cptTimeSurveyQty_SinkHelper)m_aEventSinkHelpers[i];
-					if (testSink.m_ChangeRilRightDelegate != null && testSink.m_ChangeRilRightDelegate.Equals(a))
+					if (testSink.m_ChangeRilRightDelegate != null && testSink.m_ChangeRilRightDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(testSink.m_dwCookie);

@@ -55,8 +55,8 @@ namespace WelraVan {
             try {
                 if (m_ConnectionPoint != null) {
                     int count = m_aEventSinkHelpers.Count;
-                    for (int num = 0; num < count; num++) {
-                        __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[num];
+                    for (int i = 0; i < count; i++) {
+                        __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[i];
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                     }
 
@@ -89,8 +89,8 @@ namespace WelraVan {
             try {
                 if (m_ConnectionPoint != null) {
                     int count = m_aEventSinkHelpers.Count;
-                    for (int num = 0; num < count; num++) {
-                        __xnTimer_SinkHelper sinkHelper = (__xnTimer_SinkHelper)m_aEventSinkHelpers[num];
+                    for (int i = 0; i < count; i++) {
+                        __xnTimer_SinkHelper sinkHelper = (__xnTimer_SinkHelper)m_aEventSinkHelpers[i];
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                     }
 

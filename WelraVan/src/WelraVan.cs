@@ -102,12 +102,12 @@ namespace WelraVan {
             try {
                 if (m_aEventSinkHelpers != null) {
                     int count = m_aEventSinkHelpers.Count;
-                    int num = 0;
+                    int i = 0;
                     if (0 < count) {
                         while (true) {
-                            __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[num];
+                            __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[i];
                             if (sinkHelper.m_WMCommandDelegate != null && sinkHelper.m_WMCommandDelegate.Equals(handler)) {
-                                m_aEventSinkHelpers.RemoveAt(num);
+                                m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count <= 1) {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -118,7 +118,7 @@ namespace WelraVan {
                                 break;
                             }
 
-                            if (++num >= count) {
+                            if (++i >= count) {
                                 break;
                             }
                         }
@@ -154,12 +154,12 @@ namespace WelraVan {
             try {
                 if (m_aEventSinkHelpers != null) {
                     int count = m_aEventSinkHelpers.Count;
-                    int num = 0;
+                    int i = 0;
                     if (0 < count) {
                         while (true) {
-                            __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[num];
+                            __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[i];
                             if (sinkHelper.m_InitDialogDelegate != null && sinkHelper.m_InitDialogDelegate.Equals(handler)) {
-                                m_aEventSinkHelpers.RemoveAt(num);
+                                m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count <= 1) {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -170,7 +170,7 @@ namespace WelraVan {
                                 break;
                             }
 
-                            if (++num >= count) {
+                            if (++i >= count) {
                                 break;
                             }
                         }
@@ -206,12 +206,12 @@ namespace WelraVan {
             try {
                 if (m_aEventSinkHelpers != null) {
                     int count = m_aEventSinkHelpers.Count;
-                    int num = 0;
+                    int i = 0;
                     if (0 < count) {
                         while (true) {
-                            __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[num];
+                            __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[i];
                             if (sinkHelper.m_FileChangeDelegate != null && sinkHelper.m_FileChangeDelegate.Equals(handler)) {
-                                m_aEventSinkHelpers.RemoveAt(num);
+                                m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count <= 1) {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -222,7 +222,7 @@ namespace WelraVan {
                                 break;
                             }
 
-                            if (++num >= count) {
+                            if (++i >= count) {
                                 break;
                             }
                         }
@@ -258,12 +258,12 @@ namespace WelraVan {
             try {
                 if (m_aEventSinkHelpers != null) {
                     int count = m_aEventSinkHelpers.Count;
-                    int num = 0;
+                    int i = 0;
                     if (0 < count) {
                         while (true) {
-                            __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[num];
+                            __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[i];
                             if (sinkHelper.m_FolderChangeDelegate != null && sinkHelper.m_FolderChangeDelegate.Equals(handler)) {
-                                m_aEventSinkHelpers.RemoveAt(num);
+                                m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count <= 1) {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -274,7 +274,7 @@ namespace WelraVan {
                                 break;
                             }
 
-                            if (++num >= count) {
+                            if (++i >= count) {
                                 break;
                             }
                         }
@@ -310,12 +310,12 @@ namespace WelraVan {
             try {
                 if (m_aEventSinkHelpers != null) {
                     int count = m_aEventSinkHelpers.Count;
-                    int num = 0;
+                    int i = 0;
                     if (0 < count) {
                         while (true) {
-                            __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[num];
+                            __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[i];
                             if (sinkHelper.m_DialogOKDelegate != null && sinkHelper.m_DialogOKDelegate.Equals(handler)) {
-                                m_aEventSinkHelpers.RemoveAt(num);
+                                m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count <= 1) {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -326,7 +326,7 @@ namespace WelraVan {
                                 break;
                             }
 
-                            if (++num >= count) {
+                            if (++i >= count) {
                                 break;
                             }
                         }
@@ -362,12 +362,12 @@ namespace WelraVan {
             try {
                 if (m_aEventSinkHelpers != null) {
                     int count = m_aEventSinkHelpers.Count;
-                    int num = 0;
+                    int i = 0;
                     if (0 < count) {
                         while (true) {
-                            __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[num];
+                            __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[i];
                             if (sinkHelper.m_TypeChangeDelegate != null && sinkHelper.m_TypeChangeDelegate.Equals(handler)) {
-                                m_aEventSinkHelpers.RemoveAt(num);
+                                m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count <= 1) {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -378,7 +378,7 @@ namespace WelraVan {
                                 break;
                             }
 
-                            if (++num >= count) {
+                            if (++i >= count) {
                                 break;
                             }
                         }
@@ -414,12 +414,12 @@ namespace WelraVan {
             try {
                 if (m_aEventSinkHelpers != null) {
                     int count = m_aEventSinkHelpers.Count;
-                    int num = 0;
+                    int i = 0;
                     if (0 < count) {
                         while (true) {
-                            __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[num];
+                            __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[i];
                             if (sinkHelper.m_DialogCloseDelegate != null && sinkHelper.m_DialogCloseDelegate.Equals(handler)) {
-                                m_aEventSinkHelpers.RemoveAt(num);
+                                m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count <= 1) {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -430,7 +430,7 @@ namespace WelraVan {
                                 break;
                             }
 
-                            if (++num >= count) {
+                            if (++i >= count) {
                                 break;
                             }
                         }
@@ -444,8 +444,8 @@ namespace WelraVan {
 
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = null;
-            System.Guid g = new System.Guid("8ABD6DC4-D1DD-41E3-BF8B-DA84203D5B62");
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out ppCP);
+            System.Guid eventsGuid = new System.Guid("8ABD6DC4-D1DD-41E3-BF8B-DA84203D5B62");
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out ppCP);
             m_ConnectionPoint = ppCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -622,12 +622,12 @@ namespace WelraVan {
             try {
                 if (m_aEventSinkHelpers != null) {
                     int count = m_aEventSinkHelpers.Count;
-                    int num = 0;
+                    int i = 0;
                     if (0 < count) {
                         while (true) {
-                            __xnTimer_SinkHelper sinkHelper = (__xnTimer_SinkHelper)m_aEventSinkHelpers[num];
+                            __xnTimer_SinkHelper sinkHelper = (__xnTimer_SinkHelper)m_aEventSinkHelpers[i];
                             if (sinkHelper.m_OnTimerDelegate != null && sinkHelper.m_OnTimerDelegate.Equals(handler)) {
-                                m_aEventSinkHelpers.RemoveAt(num);
+                                m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count <= 1) {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -638,7 +638,7 @@ namespace WelraVan {
                                 break;
                             }
 
-                            if (++num >= count) {
+                            if (++i >= count) {
                                 break;
                             }
                         }
@@ -652,8 +652,8 @@ namespace WelraVan {
 
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = null;
-            System.Guid g = new System.Guid("8E4A332B-BD12-4313-9E7C-0EFD057215BF");
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out ppCP);
+            System.Guid eventsGuid = new System.Guid("8E4A332B-BD12-4313-9E7C-0EFD057215BF");
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out ppCP);
             m_ConnectionPoint = ppCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
