@@ -15,49 +15,42 @@ namespace WelraVan {
         public void WMCommand(int hDlg, ref int wParam, ref int lParam) {
             if (m_WMCommandDelegate != null) {
                 m_WMCommandDelegate.Invoke(hDlg, ref wParam, ref lParam);
-                return;
             }
         }
 
         public void InitDialog(int hDlg) {
             if (m_InitDialogDelegate != null) {
                 m_InitDialogDelegate.Invoke(hDlg);
-                return;
             }
         }
 
         public void FileChange(int hDlg) {
             if (m_FileChangeDelegate != null) {
                 m_FileChangeDelegate.Invoke(hDlg);
-                return;
             }
         }
 
         public void FolderChange(int hDlg) {
             if (m_FolderChangeDelegate != null) {
                 m_FolderChangeDelegate.Invoke(hDlg);
-                return;
             }
         }
 
         public void DialogOK(ref bool bCancel) {
             if (m_DialogOKDelegate != null) {
                 m_DialogOKDelegate.Invoke(ref bCancel);
-                return;
             }
         }
 
         public void TypeChange(int hDlg) {
             if (m_TypeChangeDelegate != null) {
                 m_TypeChangeDelegate.Invoke(hDlg);
-                return;
             }
         }
 
         public void DialogClose() {
             if (m_DialogCloseDelegate != null) {
                 m_DialogCloseDelegate.Invoke();
-                return;
             }
         }
 
@@ -583,7 +576,6 @@ namespace WelraVan {
         public void OnTimer() {
             if (m_OnTimerDelegate != null) {
                 m_OnTimerDelegate.Invoke();
-                return;
             }
         }
 
